@@ -43,7 +43,7 @@ namespace RenneVik.Warehouse.Client
             // The first delegate runs against the local service when one is resolved; the second
             // is the HTTP fallback, which posts the request as the body to applyAuditor/page and
             // unwraps the Response envelope.
-            return GetAsync((service) => service.PageAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IPagedList<ApplyAuditorItemResponse>>>(HttpMethod.Post, "applyAuditor/page", content: request, cancellationToken: cancellationToken));
+            return GetAsync((service) => service.PageAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IPagedList<ApplyAuditorItemResponse>>>(HttpMethod.Post, "applyAuditor/page", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace RenneVik.Warehouse.Client
         {
             // The list call also uses POST with the filter in the body, so the route and verb must
             // stay in step with the server's applyAuditor/list endpoint.
-            return GetAsync((service) => service.GetListAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IEnumerable<ApplyAuditorItemResponse>>>(HttpMethod.Post, "applyAuditor/list", content: request, cancellationToken: cancellationToken));
+            return GetAsync((service) => service.GetListAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IEnumerable<ApplyAuditorItemResponse>>>(HttpMethod.Post, "applyAuditor/list", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace RenneVik.Warehouse.Client
             // Unlike page and list, this read is a GET that sends the key as query parameters
             // rather than a body, so any key field added to the request must be bindable from the
             // query string.
-            return GetAsync((service) => service.GetAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<ApplyAuditorResponse>>(HttpMethod.Get, "applyAuditor/get", parameter: request, cancellationToken: cancellationToken));
+            return GetAsync((service) => service.GetAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<ApplyAuditorResponse>>(HttpMethod.Get, "applyAuditor/get", query: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace RenneVik.Warehouse.Client
             // Set passes three delegates: the local service call, a bus publish under the topic
             // RenneVik.Warehouse.ApplyAuditor:Set, and the HTTP post; subscribers match on that
             // exact topic string, so renaming it silently stops delivery.
-            return SetAsync((service) => service.SetAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyAuditor:Set", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyAuditor/set", content: request, cancellationToken: cancellationToken));
+            return SetAsync((service) => service.SetAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyAuditor:Set", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyAuditor/set", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace RenneVik.Warehouse.Client
         {
             // Delete uses HTTP DELETE with the key sent as query parameters, and publishes on the
             // :Delete topic.
-            return SetAsync((service) => service.DeleteAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyAuditor:Delete", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "applyAuditor/delete", parameter: request, cancellationToken: cancellationToken));
+            return SetAsync((service) => service.DeleteAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyAuditor:Delete", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "applyAuditor/delete", query: request, cancellationToken: cancellationToken));
         }
     }
 }

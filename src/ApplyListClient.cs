@@ -42,7 +42,7 @@ namespace RenneVik.Warehouse.Client
         {
             // Paging posts the filter as the request body to applyList/page; the local service is
             // used instead whenever the base client resolves one.
-            return GetAsync((service) => service.PageAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IPagedList<ApplyListItemResponse>>>(HttpMethod.Post, "applyList/page", content: request, cancellationToken: cancellationToken));
+            return GetAsync((service) => service.PageAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IPagedList<ApplyListItemResponse>>>(HttpMethod.Post, "applyList/page", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace RenneVik.Warehouse.Client
         {
             // Listing is a POST with the filter in the body, matching the paging call rather than
             // the GET used for a single record.
-            return GetAsync((service) => service.GetListAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IEnumerable<ApplyListItemResponse>>>(HttpMethod.Post, "applyList/list", content: request, cancellationToken: cancellationToken));
+            return GetAsync((service) => service.GetListAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IEnumerable<ApplyListItemResponse>>>(HttpMethod.Post, "applyList/list", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace RenneVik.Warehouse.Client
         {
             // Single-record reads are a GET, so the key request is sent as query parameters and
             // must bind from the query string on the server.
-            return GetAsync((service) => service.GetAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<ApplyListResponse>>(HttpMethod.Get, "applyList/get", parameter: request, cancellationToken: cancellationToken));
+            return GetAsync((service) => service.GetAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<ApplyListResponse>>(HttpMethod.Get, "applyList/get", query: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace RenneVik.Warehouse.Client
         {
             // Set publishes to RenneVik.Warehouse.ApplyList:Set besides the local or HTTP call;
             // subscribers depend on this exact topic name.
-            return SetAsync((service) => service.SetAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyList:Set", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyList/set", content: request, cancellationToken: cancellationToken));
+            return SetAsync((service) => service.SetAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyList:Set", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyList/set", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace RenneVik.Warehouse.Client
         {
             // Delete sends the key as query parameters with HTTP DELETE and publishes on the
             // :Delete topic.
-            return SetAsync((service) => service.DeleteAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyList:Delete", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "applyList/delete", parameter: request, cancellationToken: cancellationToken));
+            return SetAsync((service) => service.DeleteAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyList:Delete", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "applyList/delete", query: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace RenneVik.Warehouse.Client
         {
             // Unlike the CRUD methods this is not virtual, so subclasses cannot override it;
             // withdrawal publishes on its own :Withdraw topic and posts to applyList/withdraw.
-            return SetAsync((service) => service.WithdrawAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyList:Withdraw", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyList/withdraw", content: request, cancellationToken: cancellationToken));
+            return SetAsync((service) => service.WithdrawAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyList:Withdraw", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyList/withdraw", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace RenneVik.Warehouse.Client
             // Batch add passes only a local service call and an HTTP post, so no bus event is
             // raised for it; the whole collection travels as one JSON array body, and the service
             // method name differs from this client method.
-            return SetAsync((service) => service.BatchAddApplyAsync(request, cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyList/batchAddApply", content: request, cancellationToken: cancellationToken));
+            return SetAsync((service) => service.BatchAddApplyAsync(request, cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyList/batchAddApply", body: request, cancellationToken: cancellationToken));
         }
     }
 }

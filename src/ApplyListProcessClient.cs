@@ -42,7 +42,7 @@ namespace RenneVik.Warehouse.Client
         {
             // Paging of approval steps posts the filter as the body to applyListProcess/page, with
             // the local service tried first when the base client resolves one.
-            return GetAsync((service) => service.PageAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IPagedList<ApplyListProcessItemResponse>>>(HttpMethod.Post, "applyListProcess/page", content: request, cancellationToken: cancellationToken));
+            return GetAsync((service) => service.PageAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IPagedList<ApplyListProcessItemResponse>>>(HttpMethod.Post, "applyListProcess/page", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace RenneVik.Warehouse.Client
         {
             // Listing is a POST with the filter in the body, so the verb and route must match the
             // server's applyListProcess/list endpoint.
-            return GetAsync((service) => service.GetListAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IEnumerable<ApplyListProcessItemResponse>>>(HttpMethod.Post, "applyListProcess/list", content: request, cancellationToken: cancellationToken));
+            return GetAsync((service) => service.GetListAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<IEnumerable<ApplyListProcessItemResponse>>>(HttpMethod.Post, "applyListProcess/list", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace RenneVik.Warehouse.Client
         {
             // This read is a GET, so the key request travels as query parameters and its fields
             // must bind from the query string.
-            return GetAsync((service) => service.GetAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<ApplyListProcessResponse>>(HttpMethod.Get, "applyListProcess/get", parameter: request, cancellationToken: cancellationToken));
+            return GetAsync((service) => service.GetAsync(request, cancellationToken), (baseUri) => SendAsAsync<Response<ApplyListProcessResponse>>(HttpMethod.Get, "applyListProcess/get", query: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace RenneVik.Warehouse.Client
         {
             // Set publishes to RenneVik.Warehouse.ApplyListProcess:Set besides the local or HTTP
             // call; subscribers match that exact topic string.
-            return SetAsync((service) => service.SetAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyListProcess:Set", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyListProcess/set", content: request, cancellationToken: cancellationToken));
+            return SetAsync((service) => service.SetAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyListProcess:Set", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyListProcess/set", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace RenneVik.Warehouse.Client
         {
             // Delete uses HTTP DELETE with the key in the query string and publishes on the
             // :Delete topic.
-            return SetAsync((service) => service.DeleteAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyListProcess:Delete", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "applyListProcess/delete", parameter: request, cancellationToken: cancellationToken));
+            return SetAsync((service) => service.DeleteAsync(request, cancellationToken), (publisher) => publisher.PublishAsync("RenneVik.Warehouse.ApplyListProcess:Delete", request, cancellationToken: cancellationToken), (baseUri) => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "applyListProcess/delete", query: request, cancellationToken: cancellationToken));
         }
     }
 }

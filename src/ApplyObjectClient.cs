@@ -35,7 +35,7 @@ public class ApplyObjectClient : BaseClient<IApplyObjectService>, IApplyObjectCl
         // over the message bus; the reply is wrapped in Response<T> and BaseClient decides which
         // path runs.
         return GetAsync(service => service.PageAsync(request, cancellationToken),
-                        baseUri => SendAsAsync<Response<IPagedList<ApplyObjectItemResponse>>>(HttpMethod.Post, "applyObject/page", content: request, cancellationToken: cancellationToken));
+                        baseUri => SendAsAsync<Response<IPagedList<ApplyObjectItemResponse>>>(HttpMethod.Post, "applyObject/page", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -50,7 +50,7 @@ public class ApplyObjectClient : BaseClient<IApplyObjectService>, IApplyObjectCl
         // Posts the filter as a JSON body rather than a query string, the same as the paged
         // lookup, so both list routes expect POST.
         return GetAsync(service => service.GetListAsync(request, cancellationToken),
-                        baseUri => SendAsAsync<Response<IEnumerable<ApplyObjectItemResponse>>>(HttpMethod.Post, "applyObject/list", content: request, cancellationToken: cancellationToken));
+                        baseUri => SendAsAsync<Response<IEnumerable<ApplyObjectItemResponse>>>(HttpMethod.Post, "applyObject/list", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -82,7 +82,7 @@ public class ApplyObjectClient : BaseClient<IApplyObjectService>, IApplyObjectCl
         // listen on exactly that topic name, so renaming it breaks delivery.
         return SetAsync(service => service.SetAsync(request, cancellationToken),
                         publisher => publisher.PublishAsync("RenneVik.Warehouse.ApplyObject:Set", request, cancellationToken: cancellationToken),
-                        baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyObject/set", content: request, cancellationToken: cancellationToken));
+                        baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "applyObject/set", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>

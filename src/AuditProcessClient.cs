@@ -34,7 +34,7 @@ public class AuditProcessClient : BaseClient<IAuditProcessService>, IAuditProces
         // Reads offer only a local call or a POST to auditProcess/page; nothing is published to
         // the bus for queries.
         return GetAsync(service => service.PageAsync(request, cancellationToken),
-                        baseUri => SendAsAsync<Response<IPagedList<AuditProcessItemResponse>>>(HttpMethod.Post, "auditProcess/page", content: request, cancellationToken: cancellationToken));
+                        baseUri => SendAsAsync<Response<IPagedList<AuditProcessItemResponse>>>(HttpMethod.Post, "auditProcess/page", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -49,7 +49,7 @@ public class AuditProcessClient : BaseClient<IAuditProcessService>, IAuditProces
         // The filter is carried in the POST body, matching the paged route, so the remote list
         // endpoint takes POST.
         return GetAsync(service => service.GetListAsync(request, cancellationToken),
-                        baseUri => SendAsAsync<Response<IEnumerable<AuditProcessItemResponse>>>(HttpMethod.Post, "auditProcess/list", content: request, cancellationToken: cancellationToken));
+                        baseUri => SendAsAsync<Response<IEnumerable<AuditProcessItemResponse>>>(HttpMethod.Post, "auditProcess/list", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -80,7 +80,7 @@ public class AuditProcessClient : BaseClient<IAuditProcessService>, IAuditProces
         // fallback POSTs the request to auditProcess/set.
         return SetAsync(service => service.SetAsync(request, cancellationToken),
                         publisher => publisher.PublishAsync("RenneVik.Warehouse.AuditProcess:Set", request, cancellationToken: cancellationToken),
-                        baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "auditProcess/set", content: request, cancellationToken: cancellationToken));
+                        baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "auditProcess/set", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>

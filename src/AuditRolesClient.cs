@@ -28,7 +28,7 @@ public class AuditRolesClient : BaseClient<IAuditRolesService>,IAuditRolesClient
     public virtual Task<IPagedList<AuditRolesItemResponse>> PageAsync(PageAuditRolesRequest request, CancellationToken cancellationToken = default) =>
         GetAsync(service => service.PageAsync(request, cancellationToken), baseUri =>
         SendAsAsync<Response<IPagedList<AuditRolesItemResponse>>>(HttpMethod.Post,
-            "auditRoles/page",content: request,cancellationToken: cancellationToken));
+            "auditRoles/page",body: request,cancellationToken: cancellationToken));
 
     /// <summary>
     /// 获取审核人员角色列表
@@ -40,7 +40,7 @@ public class AuditRolesClient : BaseClient<IAuditRolesService>,IAuditRolesClient
     public virtual Task<IEnumerable<AuditRolesItemResponse>> GetListAsync(ListAuditRolesRequest request, CancellationToken cancellationToken = default) =>
         GetAsync(service => service.GetListAsync(request, cancellationToken), baseUri =>
         SendAsAsync<Response<IEnumerable<AuditRolesItemResponse>>>(HttpMethod.Post,
-            "auditRoles/list",content: request,cancellationToken: cancellationToken));
+            "auditRoles/list",body: request,cancellationToken: cancellationToken));
 
     /// <summary>
     /// 获取单条审核人员角色对象实例
@@ -66,7 +66,7 @@ public class AuditRolesClient : BaseClient<IAuditRolesService>,IAuditRolesClient
             publisher => publisher.PublishAsync("RenneVik.Warehouse.AuditRoles:Set",request,cancellationToken: cancellationToken),
             baseUri =>
         SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post,
-            "auditRoles/set",content: request,cancellationToken: cancellationToken));
+            "auditRoles/set",body: request,cancellationToken: cancellationToken));
 
     /// <summary>
     /// Unlike SetAsync and DeleteAsync, this passes no HTTP fallback to the base SetAsync. A sync

@@ -28,7 +28,7 @@ public class AuditSceneClient : BaseClient<IAuditSceneService>,IAuditSceneClient
     public virtual Task<IPagedList<AuditSceneItemResponse>> PageAsync(PageAuditSceneRequest request, CancellationToken cancellationToken = default) =>
         GetAsync(service => service.PageAsync(request, cancellationToken), baseUri =>
         SendAsAsync<Response<IPagedList<AuditSceneItemResponse>>>(HttpMethod.Post,
-            "auditScene/page",content: request,cancellationToken: cancellationToken));
+            "auditScene/page",body: request,cancellationToken: cancellationToken));
 
     /// <summary>
     /// 获取审核场景列表
@@ -40,7 +40,7 @@ public class AuditSceneClient : BaseClient<IAuditSceneService>,IAuditSceneClient
     public virtual Task<IEnumerable<AuditSceneItemResponse>> GetListAsync(ListAuditSceneRequest request, CancellationToken cancellationToken = default) =>
         GetAsync(service => service.GetListAsync(request, cancellationToken), baseUri =>
         SendAsAsync<Response<IEnumerable<AuditSceneItemResponse>>>(HttpMethod.Post,
-            "auditScene/list",content: request,cancellationToken: cancellationToken));
+            "auditScene/list",body: request,cancellationToken: cancellationToken));
 
     /// <summary>
     /// 获取单条审核场景对象实例
@@ -66,7 +66,7 @@ public class AuditSceneClient : BaseClient<IAuditSceneService>,IAuditSceneClient
             publisher => publisher.PublishAsync("RenneVik.Warehouse.AuditScene:Set",request,cancellationToken: cancellationToken),
             baseUri =>
         SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post,
-            "auditScene/set",content: request,cancellationToken: cancellationToken));
+            "auditScene/set",body: request,cancellationToken: cancellationToken));
 
     /// <summary>
     /// This sync passes only two delegates to the base SetAsync, a local service call and a bus

@@ -34,7 +34,7 @@ public class AuditorsClient : BaseClient<IAuditorsService>, IAuditorsClient
         // Paged lookups have no message bus path; the service call runs locally when available,
         // otherwise the request is POSTed to auditors/page and unwrapped from Response<T>.
         return GetAsync(service => service.PageAsync(request, cancellationToken),
-                        baseUri => SendAsAsync<Response<IPagedList<AuditorsItemResponse>>>(HttpMethod.Post, "auditors/page", content: request, cancellationToken: cancellationToken));
+                        baseUri => SendAsAsync<Response<IPagedList<AuditorsItemResponse>>>(HttpMethod.Post, "auditors/page", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -49,7 +49,7 @@ public class AuditorsClient : BaseClient<IAuditorsService>, IAuditorsClient
         // The list filter goes in the POST body, not the query string, so the remote list route
         // must accept POST.
         return GetAsync(service => service.GetListAsync(request, cancellationToken),
-                        baseUri => SendAsAsync<Response<IEnumerable<AuditorsItemResponse>>>(HttpMethod.Post, "auditors/list", content: request, cancellationToken: cancellationToken));
+                        baseUri => SendAsAsync<Response<IEnumerable<AuditorsItemResponse>>>(HttpMethod.Post, "auditors/list", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -80,7 +80,7 @@ public class AuditorsClient : BaseClient<IAuditorsService>, IAuditorsClient
         // remote fallback POSTs the same request object to auditors/set.
         return SetAsync(service => service.SetAsync(request, cancellationToken),
                         publisher => publisher.PublishAsync("RenneVik.Warehouse.Auditors:Set", request, cancellationToken: cancellationToken),
-                        baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "auditors/set", content: request, cancellationToken: cancellationToken));
+                        baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "auditors/set", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>

@@ -28,7 +28,7 @@ public class BorrowRecordBackClient : BaseClient<IBorrowRecordBackService>,IBorr
     public virtual Task<IPagedList<BorrowRecordBackItemResponse>> PageAsync(PageBorrowRecordBackRequest request, CancellationToken cancellationToken = default) =>
         GetAsync(service => service.PageAsync(request, cancellationToken), baseUri =>
         SendAsAsync<Response<IPagedList<BorrowRecordBackItemResponse>>>(HttpMethod.Post,
-            "borrowRecordBack/page",content: request,cancellationToken: cancellationToken));
+            "borrowRecordBack/page",body: request,cancellationToken: cancellationToken));
 
     /// <summary>
     /// 获取还库记录列表
@@ -40,7 +40,7 @@ public class BorrowRecordBackClient : BaseClient<IBorrowRecordBackService>,IBorr
     public virtual Task<IEnumerable<BorrowRecordBackItemResponse>> GetListAsync(ListBorrowRecordBackRequest request, CancellationToken cancellationToken = default) =>
         GetAsync(service => service.GetListAsync(request, cancellationToken), baseUri =>
         SendAsAsync<Response<IEnumerable<BorrowRecordBackItemResponse>>>(HttpMethod.Post,
-            "borrowRecordBack/list",content: request,cancellationToken: cancellationToken));
+            "borrowRecordBack/list",body: request,cancellationToken: cancellationToken));
 
     /// <summary>
     /// 获取单条还库记录对象实例
@@ -66,7 +66,7 @@ public class BorrowRecordBackClient : BaseClient<IBorrowRecordBackService>,IBorr
             publisher => publisher.PublishAsync("RenneVik.Warehouse.BorrowRecordBack:Set",request,cancellationToken: cancellationToken),
             baseUri =>
         SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post,
-            "borrowRecordBack/set",content: request,cancellationToken: cancellationToken));
+            "borrowRecordBack/set",body: request,cancellationToken: cancellationToken));
 
     /// <summary>
     /// The return-record sync hands the base SetAsync a service delegate and a publisher delegate,

@@ -102,7 +102,7 @@ public class DamageRecordClient(IServiceProvider provider)
             publisher => publisher.PublishAsync(
                 "RenneVik.Warehouse.DamageRecord:Set", request, null, cancellationToken),
             baseUri =>
-                SendAsAsync<Response>(HttpMethod.Post,
+                SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post,
                         "damageRecord/set",
                         null,
                         null,
@@ -144,7 +144,7 @@ public class DamageRecordClient(IServiceProvider provider)
             publisher => publisher.PublishAsync(
                 "RenneVik.Warehouse.DamageRecord:Delete", request, null, cancellationToken),
             baseUri =>
-                SendAsAsync<Response>(HttpMethod.Delete,
+                SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete,
                         "damageRecord/delete",
                         null,
                         request,

@@ -101,7 +101,7 @@ public class InOrderClient(IServiceProvider provider)
             publisher => publisher.PublishAsync(
                 "RenneVik.Warehouse.InOrder:Set", request, null, cancellationToken),
             baseUri =>
-                SendAsAsync<Response>(HttpMethod.Post,
+                SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post,
                         "inOrder/set",
                         null,
                         null,
@@ -143,7 +143,7 @@ public class InOrderClient(IServiceProvider provider)
             publisher => publisher.PublishAsync(
                 "RenneVik.Warehouse.InOrder:Delete", request, null, cancellationToken),
             baseUri =>
-                SendAsAsync<Response>(HttpMethod.Delete,
+                SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete,
                         "inOrder/delete",
                         null,
                         request,

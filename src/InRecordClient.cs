@@ -102,7 +102,7 @@ public class InRecordClient(IServiceProvider provider)
             publisher => publisher.PublishAsync(
                 "RenneVik.Warehouse.InRecord:Set", request, null, cancellationToken),
             baseUri =>
-                SendAsAsync<Response>(HttpMethod.Post,
+                SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post,
                         "inRecord/set",
                         null,
                         null,
@@ -144,7 +144,7 @@ public class InRecordClient(IServiceProvider provider)
             publisher => publisher.PublishAsync(
                 "RenneVik.Warehouse.InRecord:Delete", request, null, cancellationToken),
             baseUri =>
-                SendAsAsync<Response>(HttpMethod.Delete,
+                SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete,
                         "inRecord/delete",
                         null,
                         request,

@@ -57,7 +57,7 @@ namespace RenneVik.Warehouse.Client
     [DisplayName("获取单条退货记录对象实例")]
     public virtual Task<InRecordRefundResponse> GetAsync(KeyInRecordRefundRequest request, CancellationToken cancellationToken = default)
       => GetAsync(service => service.GetAsync(request, cancellationToken),
-         baseUri => SendAsAsync<Response<InRecordRefundResponse>>(HttpMethod.Get, "inRecordRefund/get", request: request, cancellationToken: cancellationToken));
+         baseUri => SendAsAsync<Response<InRecordRefundResponse>>(HttpMethod.Get, "inRecordRefund/get", query: request, cancellationToken: cancellationToken));
 
     /// <summary>
     /// 设置退货记录
@@ -98,6 +98,6 @@ namespace RenneVik.Warehouse.Client
     public virtual Task<bool> DeleteAsync(KeyInRecordRefundRequest request, CancellationToken cancellationToken = default)
       => SetAsync(service => service.DeleteAsync(request, cancellationToken),
          publisher => publisher.PublishAsync("RenneVik.Warehouse.InRecordRefund:Delete", request, cancellationToken: cancellationToken),
-         baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "inRecordRefund/delete", request: request, cancellationToken: cancellationToken));
+         baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "inRecordRefund/delete", query: request, cancellationToken: cancellationToken));
   }
 }

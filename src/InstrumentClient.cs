@@ -57,7 +57,7 @@ namespace RenneVik.Warehouse.Client
     [DisplayName("获取单条工器具物资对象实例")]
     public virtual Task<InstrumentResponse> GetAsync(KeyInstrumentRequest request, CancellationToken cancellationToken = default)
       => GetAsync(service => service.GetAsync(request, cancellationToken),
-         baseUri => SendAsAsync<Response<InstrumentResponse>>(HttpMethod.Get, "instrument/get", request: request, cancellationToken: cancellationToken));
+         baseUri => SendAsAsync<Response<InstrumentResponse>>(HttpMethod.Get, "instrument/get", query: request, cancellationToken: cancellationToken));
 
     /// <summary>
     /// 设置工器具物资
@@ -96,6 +96,6 @@ namespace RenneVik.Warehouse.Client
     public virtual Task<bool> DeleteAsync(KeyInstrumentRequest request, CancellationToken cancellationToken = default)
       => SetAsync(service => service.DeleteAsync(request, cancellationToken),
          publisher => publisher.PublishAsync("RenneVik.Warehouse.Instrument:Delete", request, cancellationToken: cancellationToken),
-         baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "instrument/delete", request: request, cancellationToken: cancellationToken));
+         baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "instrument/delete", query: request, cancellationToken: cancellationToken));
   }
 }

@@ -57,7 +57,7 @@ namespace RenneVik.Warehouse.Client
     [DisplayName("获取单条库位对象实例")]
     public virtual Task<LocationResponse> GetAsync(KeyLocationRequest request, CancellationToken cancellationToken = default)
       => GetAsync(service => service.GetAsync(request, cancellationToken),
-         baseUri => SendAsAsync<Response<LocationResponse>>(HttpMethod.Get, "location/get", request: request, cancellationToken: cancellationToken));
+         baseUri => SendAsAsync<Response<LocationResponse>>(HttpMethod.Get, "location/get", query: request, cancellationToken: cancellationToken));
 
     /// <summary>
     /// 设置库位
@@ -95,6 +95,6 @@ namespace RenneVik.Warehouse.Client
     public virtual Task<bool> DeleteAsync(KeyLocationRequest request, CancellationToken cancellationToken = default)
       => SetAsync(service => service.DeleteAsync(request, cancellationToken),
          publisher => publisher.PublishAsync("RenneVik.Warehouse.Location:Delete", request, cancellationToken: cancellationToken),
-         baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "location/delete", request: request, cancellationToken: cancellationToken));
+         baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "location/delete", query: request, cancellationToken: cancellationToken));
   }
 }

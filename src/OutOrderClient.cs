@@ -84,7 +84,7 @@ namespace RenneVik.Warehouse.Client
             {
                 // Get uses HTTP GET, so the key request travels as query parameters. Page and List
                 // send their filters as a POST body instead.
-                return SendAsAsync<Response<OutOrderResponse>>(HttpMethod.Get, "outOrder/get", cancellationToken: cancellationToken, queryParams: request);
+                return SendAsAsync<Response<OutOrderResponse>>(HttpMethod.Get, "outOrder/get", cancellationToken: cancellationToken, query: request);
             });
         }
         /// <summary>
@@ -153,7 +153,7 @@ namespace RenneVik.Warehouse.Client
             {
                 // Delete sends the key as query parameters rather than a body, matching Get. The
                 // request type must stay flat enough to bind from a query string.
-                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "outOrder/delete", cancellationToken: cancellationToken, queryParams: request);
+                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "outOrder/delete", cancellationToken: cancellationToken, query: request);
             });
         }
     }

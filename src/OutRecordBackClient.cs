@@ -83,7 +83,7 @@ namespace RenneVik.Warehouse.Client
             {
                 // This read is an HTTP GET, so the key request is sent as query parameters rather
                 // than a body.
-                return SendAsAsync<Response<OutRecordBackResponse>>(HttpMethod.Get, "outRecordBack/get", cancellationToken: cancellationToken, queryParams: request);
+                return SendAsAsync<Response<OutRecordBackResponse>>(HttpMethod.Get, "outRecordBack/get", cancellationToken: cancellationToken, query: request);
             });
         }
         /// <summary>
@@ -153,7 +153,7 @@ namespace RenneVik.Warehouse.Client
             {
                 // Delete puts the key in the query string, the same way Get does, so the key
                 // request must bind from query parameters.
-                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "outRecordBack/delete", cancellationToken: cancellationToken, queryParams: request);
+                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "outRecordBack/delete", cancellationToken: cancellationToken, query: request);
             });
         }
     }

@@ -83,7 +83,7 @@ namespace RenneVik.Warehouse.Client
             {
                 // Get uses HTTP GET, which carries the key in the query string. Page and List send
                 // their filters in a POST body.
-                return SendAsAsync<Response<OutRecordResponse>>(HttpMethod.Get, "outRecord/get", cancellationToken: cancellationToken, queryParams: request);
+                return SendAsAsync<Response<OutRecordResponse>>(HttpMethod.Get, "outRecord/get", cancellationToken: cancellationToken, query: request);
             });
         }
         /// <summary>
@@ -149,7 +149,7 @@ namespace RenneVik.Warehouse.Client
             {
                 // Delete sends its key as query parameters, the same as Get, so the key type must
                 // bind from a query string.
-                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "outRecord/delete", cancellationToken: cancellationToken, queryParams: request);
+                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "outRecord/delete", cancellationToken: cancellationToken, query: request);
             });
         }
     }

@@ -33,7 +33,7 @@ public class PurchaseBatchProcessClient(IServiceProvider provider) : BaseClient<
         // Three delegates go to GetAsync: a call on the local service and an HTTP fallback against
         // the relative path "purchaseBatchProcess/page". Which one runs is decided by BaseClient,
         // keyed by the "wh" name given in the constructor. The request goes in the POST body.
-        return GetAsync(async service => await service.PageAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IPagedList<PurchaseBatchProcessItemResponse>>>(HttpMethod.Post, "purchaseBatchProcess/page", request: request, cancellationToken: cancellationToken));
+        return GetAsync(async service => await service.PageAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IPagedList<PurchaseBatchProcessItemResponse>>>(HttpMethod.Post, "purchaseBatchProcess/page", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -51,7 +51,7 @@ public class PurchaseBatchProcessClient(IServiceProvider provider) : BaseClient<
     {
         // This works like PageAsync, but it posts to "purchaseBatchProcess/list" and expects the
         // response to wrap a plain sequence instead of a paged list.
-        return GetAsync(async service => await service.GetListAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IEnumerable<PurchaseBatchProcessItemResponse>>>(HttpMethod.Post, "purchaseBatchProcess/list", request: request, cancellationToken: cancellationToken));
+        return GetAsync(async service => await service.GetListAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IEnumerable<PurchaseBatchProcessItemResponse>>>(HttpMethod.Post, "purchaseBatchProcess/list", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -91,7 +91,7 @@ public class PurchaseBatchProcessClient(IServiceProvider provider) : BaseClient<
         // subscribe to this exact topic string, so renaming it silently breaks delivery.
         return SetAsync(async service => await service.SetAsync(request, cancellationToken),
             async publisher => await publisher.PublishAsync<SetPurchaseBatchProcessRequest>("RenneVik.Warehouse.PurchaseBatchProcess:Set", request, cancellationToken: cancellationToken),
-            baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseBatchProcess/set", request: request, cancellationToken: cancellationToken));
+            baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseBatchProcess/set", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>

@@ -33,7 +33,7 @@ public class PurchaseDeepenClient(IServiceProvider provider) : BaseClient<IPurch
         // This pages deepening records. The local service is one route; the other is an HTTP POST
         // to "purchaseDeepen/page" with the request in the body. BaseClient picks the route for
         // the "wh" client name.
-        return GetAsync(async service => await service.PageAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IPagedList<PurchaseDeepenItemResponse>>>(HttpMethod.Post, "purchaseDeepen/page", request: request, cancellationToken: cancellationToken));
+        return GetAsync(async service => await service.PageAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IPagedList<PurchaseDeepenItemResponse>>>(HttpMethod.Post, "purchaseDeepen/page", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -51,7 +51,7 @@ public class PurchaseDeepenClient(IServiceProvider provider) : BaseClient<IPurch
     {
         // This posts to "purchaseDeepen/list" and unwraps a plain sequence. The path must match
         // the remote controller route exactly.
-        return GetAsync(async service => await service.GetListAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IEnumerable<PurchaseDeepenItemResponse>>>(HttpMethod.Post, "purchaseDeepen/list", request: request, cancellationToken: cancellationToken));
+        return GetAsync(async service => await service.GetListAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IEnumerable<PurchaseDeepenItemResponse>>>(HttpMethod.Post, "purchaseDeepen/list", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -90,7 +90,7 @@ public class PurchaseDeepenClient(IServiceProvider provider) : BaseClient<IPurch
         // SetPurchaseDeepenRequest.
         return SetAsync(async service => await service.SetAsync(request, cancellationToken),
             async publisher => await publisher.PublishAsync<SetPurchaseDeepenRequest>("RenneVik.Warehouse.PurchaseDeepen:Set", request, cancellationToken: cancellationToken),
-            baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseDeepen/set", request: request, cancellationToken: cancellationToken));
+            baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseDeepen/set", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>

@@ -33,7 +33,7 @@ public class PurchaseDeepenOrderClient(IServiceProvider provider) : BaseClient<I
         // This pages order lines through either the local service or an HTTP POST to
         // "purchaseDeepenOrder/page", chosen by BaseClient under the "wh" name. The paged wrapper
         // type must match what the endpoint returns, or the response will not deserialize.
-        return GetAsync(async service => await service.PageAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IPagedList<PurchaseDeepenOrderItemResponse>>>(HttpMethod.Post, "purchaseDeepenOrder/page", request: request, cancellationToken: cancellationToken));
+        return GetAsync(async service => await service.PageAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IPagedList<PurchaseDeepenOrderItemResponse>>>(HttpMethod.Post, "purchaseDeepenOrder/page", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -51,7 +51,7 @@ public class PurchaseDeepenOrderClient(IServiceProvider provider) : BaseClient<I
     {
         // Same routing as the paging call, but it posts to "purchaseDeepenOrder/list" and the
         // response holds an unpaged sequence.
-        return GetAsync(async service => await service.GetListAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IEnumerable<PurchaseDeepenOrderItemResponse>>>(HttpMethod.Post, "purchaseDeepenOrder/list", request: request, cancellationToken: cancellationToken));
+        return GetAsync(async service => await service.GetListAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IEnumerable<PurchaseDeepenOrderItemResponse>>>(HttpMethod.Post, "purchaseDeepenOrder/list", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -89,7 +89,7 @@ public class PurchaseDeepenOrderClient(IServiceProvider provider) : BaseClient<I
         // same request to "purchaseDeepenOrder/set".
         return SetAsync(async service => await service.SetAsync(request, cancellationToken),
             async publisher => await publisher.PublishAsync<SetPurchaseDeepenOrderRequest>("RenneVik.Warehouse.PurchaseDeepenOrder:Set", request, cancellationToken: cancellationToken),
-            baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseDeepenOrder/set", request: request, cancellationToken: cancellationToken));
+            baseUri => SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseDeepenOrder/set", body: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>

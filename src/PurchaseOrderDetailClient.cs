@@ -29,7 +29,7 @@ public class PurchaseOrderDetailClient : BaseClient<IPurchaseOrderDetailService>
         // The first delegate runs against the local service and the second builds the remote call;
         // both must return the same paged shape, so change them together.
         return base.GetAsync(service => service.PageAsync(request, cancellationToken), baseUri =>
-            base.SendAsAsync<RenneVik.Response.Response<IPagedList<PurchaseOrderDetailItemResponse>>>(HttpMethod.Post, "purchaseOrderDetail/page", requestBody: request
+            base.SendAsAsync<RenneVik.Response.Response<IPagedList<PurchaseOrderDetailItemResponse>>>(HttpMethod.Post, "purchaseOrderDetail/page", body: request
                 , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -45,7 +45,7 @@ public class PurchaseOrderDetailClient : BaseClient<IPurchaseOrderDetailService>
         // The list query goes over POST with the filter in the body, unlike the single get, so
         // filters of any size fit in the request.
         return base.GetAsync(service => service.GetListAsync(request, cancellationToken), baseUri =>
-            base.SendAsAsync<RenneVik.Response.Response<IEnumerable<PurchaseOrderDetailItemResponse>>>(HttpMethod.Post, "purchaseOrderDetail/list", requestBody: request
+            base.SendAsAsync<RenneVik.Response.Response<IEnumerable<PurchaseOrderDetailItemResponse>>>(HttpMethod.Post, "purchaseOrderDetail/list", body: request
                 , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -58,10 +58,10 @@ public class PurchaseOrderDetailClient : BaseClient<IPurchaseOrderDetailService>
     [DisplayName("获取单条采购订单明细对象实例")]
     public virtual Task<PurchaseOrderDetailResponse> GetAsync(KeyPurchaseOrderDetailRequest request, CancellationToken cancellationToken = default)
     {
-        // Only this read uses GET, so the key request is sent as path parameters rather than a
-        // body; a key field that cannot be bound to the path cannot reach the server.
+        // Only this read uses GET, so the key request is sent as query parameters rather than a
+        // body; a key field that cannot be bound from the query string cannot reach the server.
         return base.GetAsync(service => service.GetAsync(request, cancellationToken), baseUri =>
-            base.SendAsAsync<RenneVik.Response.Response<PurchaseOrderDetailResponse>>(HttpMethod.Get, "purchaseOrderDetail/get", pathParameters: request
+            base.SendAsAsync<RenneVik.Response.Response<PurchaseOrderDetailResponse>>(HttpMethod.Get, "purchaseOrderDetail/get", query: request
                 , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -76,7 +76,7 @@ public class PurchaseOrderDetailClient : BaseClient<IPurchaseOrderDetailService>
     {
         // The topic string is the contract with subscribers of the integration event; renaming it
         // silently stops delivery to handlers still listening on the old name.
-        return base.SetAsync(service => service.SetAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.PurchaseOrderDetail:Set", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseOrderDetail/set", requestBody: request
+        return base.SetAsync(service => service.SetAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.PurchaseOrderDetail:Set", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseOrderDetail/set", body: request
             , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -102,9 +102,9 @@ public class PurchaseOrderDetailClient : BaseClient<IPurchaseOrderDetailService>
     [DisplayName("删除采购订单明细")]
     public virtual Task<bool> DeleteAsync(KeyPurchaseOrderDetailRequest request, CancellationToken cancellationToken = default)
     {
-        // Delete carries its key as path parameters like GetAsync, and its event topic must stay
+        // Delete carries its key as query parameters like GetAsync, and its event topic must stay
         // in step with the Set and Sync topics of the same entity.
-        return base.SetAsync(service => service.DeleteAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.PurchaseOrderDetail:Delete", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "purchaseOrderDetail/delete", pathParameters: request
+        return base.SetAsync(service => service.DeleteAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.PurchaseOrderDetail:Delete", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "purchaseOrderDetail/delete", query: request
             , contentType: "application/json", cancellationToken: cancellationToken));
     }
 }

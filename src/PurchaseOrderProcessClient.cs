@@ -29,7 +29,7 @@ public class PurchaseOrderProcessClient : BaseClient<IPurchaseOrderProcessServic
         // The local service path and the remote "purchaseOrderProcess/page" call must stay
         // equivalent; callers cannot tell which of the two answered.
         return base.GetAsync(service => service.PageAsync(request, cancellationToken), baseUri =>
-            base.SendAsAsync<RenneVik.Response.Response<IPagedList<PurchaseOrderProcessItemResponse>>>(HttpMethod.Post, "purchaseOrderProcess/page", requestBody: request
+            base.SendAsAsync<RenneVik.Response.Response<IPagedList<PurchaseOrderProcessItemResponse>>>(HttpMethod.Post, "purchaseOrderProcess/page", body: request
                 , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -45,7 +45,7 @@ public class PurchaseOrderProcessClient : BaseClient<IPurchaseOrderProcessServic
         // The list query is sent as a POST body so the filter is not limited by what a query
         // string can carry.
         return base.GetAsync(service => service.GetListAsync(request, cancellationToken), baseUri =>
-            base.SendAsAsync<RenneVik.Response.Response<IEnumerable<PurchaseOrderProcessItemResponse>>>(HttpMethod.Post, "purchaseOrderProcess/list", requestBody: request
+            base.SendAsAsync<RenneVik.Response.Response<IEnumerable<PurchaseOrderProcessItemResponse>>>(HttpMethod.Post, "purchaseOrderProcess/list", body: request
                 , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -58,10 +58,10 @@ public class PurchaseOrderProcessClient : BaseClient<IPurchaseOrderProcessServic
     [DisplayName("获取单条采购订单流程明细对象实例")]
     public virtual Task<PurchaseOrderProcessResponse> GetAsync(KeyPurchaseOrderProcessRequest request, CancellationToken cancellationToken = default)
     {
-        // A GET request has no body here, so every field of the key request has to bind as a path
+        // A GET request has no body here, so every field of the key request has to bind as a query
         // parameter for the remote call to find the record.
         return base.GetAsync(service => service.GetAsync(request, cancellationToken), baseUri =>
-            base.SendAsAsync<RenneVik.Response.Response<PurchaseOrderProcessResponse>>(HttpMethod.Get, "purchaseOrderProcess/get", pathParameters: request
+            base.SendAsAsync<RenneVik.Response.Response<PurchaseOrderProcessResponse>>(HttpMethod.Get, "purchaseOrderProcess/get", query: request
                 , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -76,7 +76,7 @@ public class PurchaseOrderProcessClient : BaseClient<IPurchaseOrderProcessServic
     {
         // The ":Set" topic name is what subscribers match on; it must stay distinct from
         // ":SetStatus", or status changes and full saves reach the same handlers.
-        return base.SetAsync(service => service.SetAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.PurchaseOrderProcess:Set", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseOrderProcess/set", requestBody: request
+        return base.SetAsync(service => service.SetAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.PurchaseOrderProcess:Set", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseOrderProcess/set", body: request
             , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -91,7 +91,7 @@ public class PurchaseOrderProcessClient : BaseClient<IPurchaseOrderProcessServic
     {
         // Status changes have their own endpoint and their own topic, so a handler for ":Set"
         // never sees a switch between enabled and disabled.
-        return base.SetAsync(service => service.SetStatusAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.PurchaseOrderProcess:SetStatus", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseOrderProcess/setStatus", requestBody: request
+        return base.SetAsync(service => service.SetStatusAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.PurchaseOrderProcess:SetStatus", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "purchaseOrderProcess/setStatus", body: request
             , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -117,9 +117,9 @@ public class PurchaseOrderProcessClient : BaseClient<IPurchaseOrderProcessServic
     [DisplayName("删除采购订单流程明细")]
     public virtual Task<bool> DeleteAsync(KeyPurchaseOrderProcessRequest request, CancellationToken cancellationToken = default)
     {
-        // The delete key travels as path parameters under HttpMethod.Delete; the ":Delete" topic
+        // The delete key travels as query parameters under HttpMethod.Delete; the ":Delete" topic
         // lets other services drop their copies of the record.
-        return base.SetAsync(service => service.DeleteAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.PurchaseOrderProcess:Delete", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "purchaseOrderProcess/delete", pathParameters: request
+        return base.SetAsync(service => service.DeleteAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.PurchaseOrderProcess:Delete", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "purchaseOrderProcess/delete", query: request
             , contentType: "application/json", cancellationToken: cancellationToken));
     }
 }

@@ -29,7 +29,7 @@ public class RealInRecordPointerClient : BaseClient<IRealInRecordPointerService>
         // Paging goes through the local service when there is one, otherwise through a POST to
         // "realInRecordPointer/page"; both paths must return the same page shape.
         return base.GetAsync(service => service.PageAsync(request, cancellationToken), baseUri =>
-            base.SendAsAsync<RenneVik.Response.Response<IPagedList<RealInRecordPointerItemResponse>>>(HttpMethod.Post, "realInRecordPointer/page", requestBody: request
+            base.SendAsAsync<RenneVik.Response.Response<IPagedList<RealInRecordPointerItemResponse>>>(HttpMethod.Post, "realInRecordPointer/page", body: request
                 , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -44,7 +44,7 @@ public class RealInRecordPointerClient : BaseClient<IRealInRecordPointerService>
     {
         // The filter goes in a POST body rather than the query string, as it does for paging.
         return base.GetAsync(service => service.GetListAsync(request, cancellationToken), baseUri =>
-            base.SendAsAsync<RenneVik.Response.Response<IEnumerable<RealInRecordPointerItemResponse>>>(HttpMethod.Post, "realInRecordPointer/list", requestBody: request
+            base.SendAsAsync<RenneVik.Response.Response<IEnumerable<RealInRecordPointerItemResponse>>>(HttpMethod.Post, "realInRecordPointer/list", body: request
                 , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -57,10 +57,10 @@ public class RealInRecordPointerClient : BaseClient<IRealInRecordPointerService>
     [DisplayName("获取单条实时入库指针对象实例")]
     public virtual Task<RealInRecordPointerResponse> GetAsync(KeyRealInRecordPointerRequest request, CancellationToken cancellationToken = default)
     {
-        // This is the only read sent as GET, so the key is bound to the path; a key field that
-        // cannot be represented in the path is lost on the remote call.
+        // This is the only read sent as GET, so the key is bound to the query string; a key field that
+        // cannot be represented in the query string is lost on the remote call.
         return base.GetAsync(service => service.GetAsync(request, cancellationToken), baseUri =>
-            base.SendAsAsync<RenneVik.Response.Response<RealInRecordPointerResponse>>(HttpMethod.Get, "realInRecordPointer/get", pathParameters: request
+            base.SendAsAsync<RenneVik.Response.Response<RealInRecordPointerResponse>>(HttpMethod.Get, "realInRecordPointer/get", query: request
                 , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -75,7 +75,7 @@ public class RealInRecordPointerClient : BaseClient<IRealInRecordPointerService>
     {
         // Subscribers match on the literal topic "RenneVik.Warehouse.RealInRecordPointer:Set";
         // changing it breaks every consumer that has not been updated to the new name.
-        return base.SetAsync(service => service.SetAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.RealInRecordPointer:Set", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "realInRecordPointer/set", requestBody: request
+        return base.SetAsync(service => service.SetAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.RealInRecordPointer:Set", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "realInRecordPointer/set", body: request
             , contentType: "application/json", cancellationToken: cancellationToken));
     }
 
@@ -100,9 +100,9 @@ public class RealInRecordPointerClient : BaseClient<IRealInRecordPointerService>
     [DisplayName("删除实时入库指针")]
     public virtual Task<bool> DeleteAsync(KeyRealInRecordPointerRequest request, CancellationToken cancellationToken = default)
     {
-        // The key is passed as path parameters with HttpMethod.Delete, and the ":Delete" event
+        // The key is passed as query parameters with HttpMethod.Delete, and the ":Delete" event
         // tells subscribers which pointer was removed.
-        return base.SetAsync(service => service.DeleteAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.RealInRecordPointer:Delete", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "realInRecordPointer/delete", pathParameters: request
+        return base.SetAsync(service => service.DeleteAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.RealInRecordPointer:Delete", request, cancellationToken: cancellationToken), baseUri => base.SendAsAsync<RenneVik.Response.Response>(HttpMethod.Delete, "realInRecordPointer/delete", query: request
             , contentType: "application/json", cancellationToken: cancellationToken));
     }
 }

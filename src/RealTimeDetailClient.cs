@@ -41,7 +41,7 @@ public class RealTimeDetailClient : BaseClient<IRealTimeDetailService>, IRealTim
     {
         return GetAsync(s => s.PageAsync(request, cancellationToken), uri =>
         {
-            return SendAsAsync<Response<IPagedList<RealTimeDetailItemResponse>>>(HttpMethod.Post, "realTimeDetail/page", json: request, contentType: "application/json", cancellationToken: cancellationToken);
+            return SendAsAsync<Response<IPagedList<RealTimeDetailItemResponse>>>(HttpMethod.Post, "realTimeDetail/page", body: request, contentType: "application/json", cancellationToken: cancellationToken);
         });
     }
 
@@ -60,7 +60,7 @@ public class RealTimeDetailClient : BaseClient<IRealTimeDetailService>, IRealTim
     {
         return GetAsync(s => s.GetListAsync(request, cancellationToken), uri =>
         {
-            return SendAsAsync<Response<IEnumerable<RealTimeDetailItemResponse>>>(HttpMethod.Post, "realTimeDetail/list", json: request, contentType: "application/json", cancellationToken: cancellationToken);
+            return SendAsAsync<Response<IEnumerable<RealTimeDetailItemResponse>>>(HttpMethod.Post, "realTimeDetail/list", body: request, contentType: "application/json", cancellationToken: cancellationToken);
         });
     }
 
@@ -100,7 +100,7 @@ public class RealTimeDetailClient : BaseClient<IRealTimeDetailService>, IRealTim
             publisher => publisher.PublishAsync("RenneVik.Warehouse.RealTimeDetail:Set", request, cancellationToken: cancellationToken),
             uri =>
             {
-                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "realTimeDetail/set", json: request, contentType: "application/json", cancellationToken: cancellationToken);
+                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "realTimeDetail/set", body: request, contentType: "application/json", cancellationToken: cancellationToken);
             });
     }
 

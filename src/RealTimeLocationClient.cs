@@ -41,7 +41,7 @@ public class RealTimeLocationClient : BaseClient<IRealTimeLocationService>, IRea
     {
         return GetAsync(s => s.PageAsync(request, cancellationToken), uri =>
         {
-            return SendAsAsync<Response<IPagedList<RealTimeLocationItemResponse>>>(HttpMethod.Post, "realTimeLocation/page", json: request, contentType: "application/json", cancellationToken: cancellationToken);
+            return SendAsAsync<Response<IPagedList<RealTimeLocationItemResponse>>>(HttpMethod.Post, "realTimeLocation/page", body: request, contentType: "application/json", cancellationToken: cancellationToken);
         });
     }
 
@@ -60,7 +60,7 @@ public class RealTimeLocationClient : BaseClient<IRealTimeLocationService>, IRea
     {
         return GetAsync(s => s.GetListAsync(request, cancellationToken), uri =>
         {
-            return SendAsAsync<Response<IEnumerable<RealTimeLocationItemResponse>>>(HttpMethod.Post, "realTimeLocation/list", json: request, contentType: "application/json", cancellationToken: cancellationToken);
+            return SendAsAsync<Response<IEnumerable<RealTimeLocationItemResponse>>>(HttpMethod.Post, "realTimeLocation/list", body: request, contentType: "application/json", cancellationToken: cancellationToken);
         });
     }
 
@@ -99,7 +99,7 @@ public class RealTimeLocationClient : BaseClient<IRealTimeLocationService>, IRea
         return SetAsync(s => s.SetAsync(request, cancellationToken), publisher => publisher.PublishAsync("RenneVik.Warehouse.RealTimeLocation:Set", request, cancellationToken: cancellationToken),
             uri =>
             {
-                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "realTimeLocation/set", json: request, contentType: "application/json", cancellationToken: cancellationToken);
+                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "realTimeLocation/set", body: request, contentType: "application/json", cancellationToken: cancellationToken);
             });
     }
 

@@ -41,7 +41,7 @@ public class RealTimeSummaryClient : BaseClient<IRealTimeSummaryService>, IRealT
     {
         return GetAsync(s => s.PageAsync(request, cancellationToken), uri =>
         {
-            return SendAsAsync<Response<IPagedList<RealTimeSummaryItemResponse>>>(HttpMethod.Post, "realTimeSummary/page", json: request, contentType: "application/json", cancellationToken: cancellationToken);
+            return SendAsAsync<Response<IPagedList<RealTimeSummaryItemResponse>>>(HttpMethod.Post, "realTimeSummary/page", body: request, contentType: "application/json", cancellationToken: cancellationToken);
         });
     }
 
@@ -60,7 +60,7 @@ public class RealTimeSummaryClient : BaseClient<IRealTimeSummaryService>, IRealT
     {
         return GetAsync(s => s.GetListAsync(request, cancellationToken), uri =>
         {
-            return SendAsAsync<Response<IEnumerable<RealTimeSummaryItemResponse>>>(HttpMethod.Post, "realTimeSummary/list", json: request, contentType: "application/json", cancellationToken: cancellationToken);
+            return SendAsAsync<Response<IEnumerable<RealTimeSummaryItemResponse>>>(HttpMethod.Post, "realTimeSummary/list", body: request, contentType: "application/json", cancellationToken: cancellationToken);
         });
     }
 
@@ -100,7 +100,7 @@ public class RealTimeSummaryClient : BaseClient<IRealTimeSummaryService>, IRealT
             publisher => publisher.PublishAsync("RenneVik.Warehouse.RealTimeSummary:Set", request, cancellationToken: cancellationToken),
             uri =>
             {
-                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "realTimeSummary/set", json: request, contentType: "application/json", cancellationToken: cancellationToken);
+                return SendAsAsync<RenneVik.Response.Response>(HttpMethod.Post, "realTimeSummary/set", body: request, contentType: "application/json", cancellationToken: cancellationToken);
             });
     }
 

@@ -1,0 +1,37 @@
+namespace RenneVik.Warehouse.Client;
+
+/// <summary>
+/// 审核人员角色访问客户端接口
+/// </summary>
+public interface IAuditRolesClient
+{
+    /// <summary>
+    /// 获取审核人员角色分页列表
+    /// </summary>
+    Task<IPagedList<AuditRolesItemResponse>> PageAsync(PageAuditRolesRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取审核人员角色列表
+    /// </summary>
+    Task<IEnumerable<AuditRolesItemResponse>> GetListAsync(ListAuditRolesRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取单条审核人员角色对象实例
+    /// </summary>
+    Task<AuditRolesResponse> GetAsync(KeyAuditRolesRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置审核人员角色
+    /// </summary>
+    Task<bool> SetAsync(SetAuditRolesRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 同步审核人员角色
+    /// </summary>
+    Task<bool> SyncAsync(SyncRequest<SetAuditRolesRequest> request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 删除审核人员角色
+    /// </summary>
+    Task<bool> DeleteAsync(KeyAuditRolesRequest request, CancellationToken cancellationToken = default);
+}

@@ -1,0 +1,37 @@
+namespace RenneVik.Warehouse.Client;
+
+/// <summary>
+/// 采购清单访问客户端接口
+/// </summary>
+public interface IPurchaseListClient
+{
+    /// <summary>
+    /// 获取采购清单分页列表
+    /// </summary>
+    Task<IPagedList<PurchaseListItemResponse>> PageAsync(PagePurchaseListRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取采购清单列表
+    /// </summary>
+    Task<IEnumerable<PurchaseListItemResponse>> GetListAsync(ListPurchaseListRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取单条采购清单对象实例
+    /// </summary>
+    Task<PurchaseListResponse> GetAsync(KeyPurchaseListRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置采购清单
+    /// </summary>
+    Task<bool> SetAsync(SetPurchaseListRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 同步采购清单
+    /// </summary>
+    Task<bool> SyncAsync(SyncRequest<SetPurchaseListRequest> request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 删除采购清单
+    /// </summary>
+    Task<bool> DeleteAsync(KeyPurchaseListRequest request, CancellationToken cancellationToken = default);
+}

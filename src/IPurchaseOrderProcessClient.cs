@@ -1,0 +1,42 @@
+namespace RenneVik.Warehouse.Client;
+
+/// <summary>
+/// 采购订单流程明细访问客户端接口
+/// </summary>
+public interface IPurchaseOrderProcessClient
+{
+    /// <summary>
+    /// 获取采购订单流程明细分页列表
+    /// </summary>
+    Task<IPagedList<PurchaseOrderProcessItemResponse>> PageAsync(PagePurchaseOrderProcessRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取采购订单流程明细列表
+    /// </summary>
+    Task<IEnumerable<PurchaseOrderProcessItemResponse>> GetListAsync(ListPurchaseOrderProcessRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取单条采购订单流程明细对象实例
+    /// </summary>
+    Task<PurchaseOrderProcessResponse> GetAsync(KeyPurchaseOrderProcessRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置采购订单流程明细
+    /// </summary>
+    Task<bool> SetAsync(SetPurchaseOrderProcessRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置采购订单流程明细启/禁用状态
+    /// </summary>
+    Task<bool> SetStatusAsync(SetPurchaseOrderStatusRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 同步采购订单流程明细
+    /// </summary>
+    Task<bool> SyncAsync(SyncRequest<SetPurchaseOrderProcessRequest> request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 删除采购订单流程明细
+    /// </summary>
+    Task<bool> DeleteAsync(KeyPurchaseOrderProcessRequest request, CancellationToken cancellationToken = default);
+}

@@ -1,0 +1,37 @@
+namespace RenneVik.Warehouse.Client;
+
+/// <summary>
+/// 物资仓储存储访问客户端接口
+/// </summary>
+public interface IRealTimeLocationClient
+{
+    /// <summary>
+    /// 获取物资仓储存储分页列表
+    /// </summary>
+    Task<IPagedList<RealTimeLocationItemResponse>> PageAsync(PageRealTimeLocationRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取物资仓储存储列表
+    /// </summary>
+    Task<IEnumerable<RealTimeLocationItemResponse>> GetListAsync(ListRealTimeLocationRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取单条物资仓储存储对象实例
+    /// </summary>
+    Task<RealTimeLocationResponse> GetAsync(KeyRealTimeLocationRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置物资仓储存储
+    /// </summary>
+    Task<bool> SetAsync(SetRealTimeLocationRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 同步物资仓储存储
+    /// </summary>
+    Task<bool> SyncAsync(SyncRequest<SetRealTimeLocationRequest> request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 删除物资仓储存储
+    /// </summary>
+    Task<bool> DeleteAsync(KeyRealTimeLocationRequest request, CancellationToken cancellationToken = default);
+}

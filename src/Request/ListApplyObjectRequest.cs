@@ -1,0 +1,8 @@
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 获取ApplyObject列表请求
+/// </summary>
+public class ListApplyObjectRequest
+{
+}

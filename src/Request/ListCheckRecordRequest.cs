@@ -1,0 +1,8 @@
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 获取盘点记录列表请求
+/// </summary>
+public class ListCheckRecordRequest
+{
+}

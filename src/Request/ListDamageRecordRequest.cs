@@ -1,0 +1,8 @@
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 获取废旧物资流水列表请求
+/// </summary>
+public class ListDamageRecordRequest
+{
+}

@@ -1,0 +1,12 @@
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 设置入库记录请求
+/// </summary>
+public class SetInRecordRequest
+{
+    /// <summary>
+    /// 主键（0 表示新增）
+    /// </summary>
+    public long Id { get; set; }
+}

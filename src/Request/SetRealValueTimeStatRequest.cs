@@ -1,0 +1,12 @@
+namespace RenneVik.Warehouse.Request;
+
+/// <summary>
+/// 设置实时库存统计请求
+/// </summary>
+public class SetRealValueTimeStatRequest
+{
+    /// <summary>
+    /// 主键（0 表示新增）
+    /// </summary>
+    public long Id { get; set; }
+}

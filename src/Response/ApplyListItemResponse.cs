@@ -1,0 +1,17 @@
+namespace RenneVik.Warehouse.Response;
+
+/// <summary>
+/// 申领记录列表项响应
+/// </summary>
+public class ApplyListItemResponse
+{
+    /// <summary>
+    /// 主键
+    /// </summary>
+    public long Id { get; set; }
+
+    /// <summary>
+    /// 是否已撤销
+    /// </summary>
+    public bool Withdrawn { get; set; }
+}

@@ -1,0 +1,17 @@
+namespace RenneVik.Warehouse.Response;
+
+/// <summary>
+/// 采购订单列表项响应
+/// </summary>
+public class PurchaseOrderItemResponse
+{
+    /// <summary>
+    /// 主键
+    /// </summary>
+    public long Id { get; set; }
+
+    /// <summary>
+    /// 启/禁用状态
+    /// </summary>
+    public bool Status { get; set; }
+}

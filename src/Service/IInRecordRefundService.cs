@@ -1,0 +1,37 @@
+namespace RenneVik.Warehouse.Service;
+
+/// <summary>
+/// 退货记录服务接口
+/// </summary>
+public interface IInRecordRefundService
+{
+    /// <summary>
+    /// 获取退货记录分页列表
+    /// </summary>
+    Task<IPagedList<InRecordRefundItemResponse>> PageAsync(PageInRecordRefundRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取退货记录列表
+    /// </summary>
+    Task<IEnumerable<InRecordRefundItemResponse>> GetListAsync(ListInRecordRefundRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 获取单条退货记录对象实例
+    /// </summary>
+    Task<InRecordRefundResponse> GetAsync(KeyInRecordRefundRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 设置退货记录
+    /// </summary>
+    Task<bool> SetAsync(SetInRecordRefundRequest request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 同步退货记录
+    /// </summary>
+    Task<bool> SyncAsync(SyncRequest<SetInRecordRefundRequest> request, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// 删除退货记录
+    /// </summary>
+    Task<bool> DeleteAsync(KeyInRecordRefundRequest request, CancellationToken cancellationToken = default);
+}
