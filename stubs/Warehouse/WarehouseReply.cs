@@ -1,0 +1,6 @@
+namespace WarehouseStub;
+
+/// <summary>
+/// 服务响应信封 {success, message, data}
+/// </summary>
+public record WarehouseReply(bool Success, string? Message, object? Data);
