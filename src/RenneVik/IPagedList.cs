@@ -6,7 +6,7 @@ namespace RenneVik;
 /// 分页列表接口
 /// </summary>
 /// <typeparam name="T">列表项类型</typeparam>
-[JsonConverter(typeof(PagedListConverter<>))]
+[JsonConverter(typeof(PagedListConverterFactory))]
 public interface IPagedList<T>
 {
     /// <summary>
