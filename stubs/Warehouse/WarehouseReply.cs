@@ -1,3 +1,4 @@
+// Stand-in for the warehouse service "wh": the envelope of every reply.
 namespace WarehouseStub;
 
 /// <summary>

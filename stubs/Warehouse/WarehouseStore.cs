@@ -1,3 +1,4 @@
+// Stand-in for the warehouse service "wh": its records, in memory, and the work of each route.
 using System.Text.Json.Nodes;
 
 namespace WarehouseStub;
