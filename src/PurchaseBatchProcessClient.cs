@@ -30,7 +30,7 @@ public class PurchaseBatchProcessClient(IServiceProvider provider) : BaseClient<
     [DisplayName("获取采购批次表流程明细分页列表")]
     public virtual Task<IPagedList<PurchaseBatchProcessItemResponse>?> PageAsync(PagePurchaseBatchProcessRequest request, CancellationToken cancellationToken = default)
     {
-        // Three delegates go to GetAsync: a call on the local service and an HTTP fallback against
+        // Two delegates go to GetAsync: a call on the local service and an HTTP fallback against
         // the relative path "purchaseBatchProcess/page". Which one runs is decided by BaseClient,
         // keyed by the "wh" name given in the constructor. The request goes in the POST body.
         return GetAsync(async service => await service.PageAsync(request, cancellationToken), baseUri => SendAsAsync<Response<IPagedList<PurchaseBatchProcessItemResponse>>>(HttpMethod.Post, "purchaseBatchProcess/page", body: request, cancellationToken: cancellationToken));

@@ -9,6 +9,7 @@ namespace WarehouseStub;
 public class WarehouseStore
 {
     private readonly Dictionary<string, SortedDictionary<long, JsonObject>> _entities = new(StringComparer.OrdinalIgnoreCase);
+    private readonly Dictionary<string, long> _lastIds = new(StringComparer.OrdinalIgnoreCase);
 
     /// <summary>
     /// 对实体执行一个操作
@@ -29,7 +30,7 @@ public class WarehouseStore
             switch (action.ToLowerInvariant())
             {
                 case "set":
-                    return Set(records, body!.AsObject(), false);
+                    return Set(entity, records, body!.AsObject(), false);
                 case "get":
                     return records.TryGetValue(id ?? 0, out var record)
                         ? Ok(record)
@@ -50,7 +51,7 @@ public class WarehouseStore
                 case "batchaddapply":
                     foreach (var item in body!.AsArray())
                     {
-                        Set(records, item!.AsObject(), true);
+                        Set(entity, records, item!.AsObject(), true);
                     }
 
                     return Ok(null);
@@ -77,14 +78,15 @@ public class WarehouseStore
         }
     }
 
-    private static WarehouseReply Set(SortedDictionary<long, JsonObject> records, JsonObject record, bool isNew)
+    private WarehouseReply Set(string entity, SortedDictionary<long, JsonObject> records, JsonObject record, bool isNew)
     {
         var id = isNew ? 0 : (long?)record["id"] ?? 0;
         if (id == 0)
         {
-            id = records.Count == 0 ? 1 : records.Keys.Last() + 1;
+            id = _lastIds.GetValueOrDefault(entity) + 1;
         }
 
+        _lastIds[entity] = Math.Max(_lastIds.GetValueOrDefault(entity), id);
         record["id"] = id;
         records[id] = record;
         return Ok(id);
@@ -97,7 +99,10 @@ public class WarehouseStore
             return NotFound(entity, id);
         }
 
+        // A reply being written still holds the stored record, so the change goes to a copy.
+        record = record.DeepClone().AsObject();
         record[name] = value?.DeepClone();
+        records[id] = record;
         return Ok(null);
     }
 

@@ -10,7 +10,7 @@ public abstract class WarehouseTests(WarehouseFixture fixture)
 
     /// <summary>
     /// Sets two records over HTTP, pages, lists, gets one, deletes the other and reads it again,
-    /// then syncs two more over the bus and reads them back over HTTP.
+    /// then syncs two more over the bus, reads them back over HTTP and finds the deleted one still gone.
     /// </summary>
     protected async Task CrudAsync<TClient, TItem, TFull>(
         Func<IServiceProvider, TClient> create,
@@ -38,6 +38,8 @@ public abstract class WarehouseTests(WarehouseFixture fixture)
 
         Assert.True(await sync(create(Fixture.Bus)));
         await UntilAsync(async () => (await list(http)).Count() == before + 3);
+        // The new records take new ids, never the deleted one's.
+        await Assert.ThrowsAsync<InvalidOperationException>(() => get(http, ids[1]));
     }
 
     /// <summary>
